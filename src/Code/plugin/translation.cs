@@ -7,8 +7,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.PD10WhsPlugIn
     {
         public static string GetMainTabText()
         {
-            string res = System.Threading.Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName;
-            switch (res)
+            switch (System.Threading.Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName)
             {
                 case "eng":
                 case "deu": case "ger": case "gmh": case "goh": case "gem":                
@@ -21,8 +20,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.PD10WhsPlugIn
 
         public static string GetSettingsTabText()
         {
-            string res = System.Threading.Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName;
-            switch (res)
+            switch (System.Threading.Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName)
             {
                 case "eng":
                 case "jpn":
@@ -40,8 +38,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.PD10WhsPlugIn
 
         public static string GetSettingsTabContent()
         {
-            string res = System.Threading.Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName;
-            switch (res)
+            switch (System.Threading.Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName)
             {
                 case "eng":
                 case "jpn":
